@@ -208,6 +208,22 @@ namespace ST.Animations.ApplicationBusinessRules
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
             
+            static _Play_d__0()
+            {
+                // The state machine is nested in AsyncAnimationPlayer, so its class is found inside
+                // the outer class rather than by namespace.
+                Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("ST.Animations.ABR.dll", "ST.Animations.ApplicationBusinessRules", "AsyncAnimationPlayer"), "<Play>d__0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr, "cancellationToken");
+                NativeFieldInfoPtr_animationUseCase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr, "animationUseCase");
+                NativeFieldInfoPtr_animationData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr, "animationData");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr, "<>u__1");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr, 100663344);
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_Play_d__0>.NativeClassPtr, 100663345);
+            }
+            
             public _Play_d__0(IntPtr pointer) : base(pointer)
             {
             }
@@ -299,6 +315,15 @@ namespace ST.Animations.ApplicationBusinessRules
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Static_UniTask_IAnimationUseCase_CancellationToken_AnimationData_0;
+        
+        static AsyncAnimationPlayer()
+        {
+            // A static class can't be a type argument, so its class pointer is kept only for the
+            // lookup of Play.
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("ST.Animations.ABR.dll", "ST.Animations.ApplicationBusinessRules", "AsyncAnimationPlayer");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_Play_Public_Static_UniTask_IAnimationUseCase_CancellationToken_AnimationData_0 = IL2CPP.GetIl2CppMethodByToken(nativeClassPtr, 100663343);
+        }
         
         /// <summary>
         /// This is an extension method: a use case plays one animation, asynchronously, honoring

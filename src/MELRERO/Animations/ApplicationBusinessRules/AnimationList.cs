@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
-using MELRERO.Animations.Entities;
+using ST.Animations.ApplicationBusinessRules;
 
 #nullable disable
 

@@ -8,7 +8,7 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using MELRERO.Animation.Domain;
+using ST.Animation.Domain;
 using UnityEngine;
 #nullable disable
 namespace MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets;
@@ -22,8 +22,8 @@ public class AnimationClipAsset : ScriptableObject
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
 
     [CallerCount(0)]
-    public unsafe virtual MELRERO.Animation.Domain.IAnimationClipRepository CreateAnimationClipRepository(
-      IAnimationContainer container)
+    public unsafe virtual ST.Animation.Domain.IAnimationClipRepository CreateAnimationClipRepository(
+      ST.Animations.FrameworksAndDrivers.IAnimationContainer container)
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
