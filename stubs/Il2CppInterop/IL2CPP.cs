@@ -20,7 +20,7 @@ public static unsafe class IL2CPP
         clazz == IntPtr.Zero ? IntPtr.Zero : NativeClass.From(clazz).FindField(fieldName)?.Pointer ?? IntPtr.Zero;
 
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
-        clazz == IntPtr.Zero ? IntPtr.Zero : NativeClass.From(clazz).Methods.Find(m => m.Token == token)?.Pointer ?? IntPtr.Zero;
+        clazz == IntPtr.Zero ? IntPtr.Zero : NativeClass.From(clazz).FindMethod(token)?.Pointer ?? IntPtr.Zero;
 
     public static void il2cpp_runtime_class_init(IntPtr klass)
     {

@@ -14,6 +14,7 @@ public static unsafe class Mscorlib
 {
     private const string Corlib = "mscorlib.dll";
 
+    public static readonly NativeClass Object = new(Corlib, "System", "Object");
     public static readonly NativeClass Int32 = new NativeClass(Corlib, "System", "Int32") { IsValueType = true }.Field("m_value", 4);
     public static readonly NativeClass Single = new NativeClass(Corlib, "System", "Single") { IsValueType = true }.Field("m_value", 4);
     public static readonly NativeClass Double = new NativeClass(Corlib, "System", "Double") { IsValueType = true }.Field("m_value", 8);

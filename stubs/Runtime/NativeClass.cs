@@ -56,6 +56,18 @@ public sealed class NativeClass
         return this;
     }
 
+    /// <summary>The method of this token, in this class or its bases.</summary>
+    public NativeMethod FindMethod(int token)
+    {
+        for (NativeClass c = this; c != null; c = c.Parent)
+        {
+            NativeMethod method = c.Methods.Find(m => m.Token == token);
+            if (method != null)
+                return method;
+        }
+        return null;
+    }
+
     public NativeField FindField(string name)
     {
         for (NativeClass c = this; c != null; c = c.Parent)

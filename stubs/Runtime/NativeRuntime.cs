@@ -67,7 +67,10 @@ public static unsafe class NativeRuntime
         return obj;
     }
 
-    public static NativeClass ClassOf(IntPtr obj) => NativeClass.From(*(IntPtr*)obj);
+    /// <summary>An object's class; a zero object fails as the game's null dereference does.</summary>
+    public static NativeClass ClassOf(IntPtr obj) => obj == IntPtr.Zero
+        ? throw new NativeException("NullReferenceException: Object reference not set to an instance of an object.")
+        : NativeClass.From(*(IntPtr*)obj);
 
     public static ref T Field<T>(IntPtr obj, string name) where T : unmanaged => ref Field<T>(obj, ClassOf(obj), name);
 
@@ -140,8 +143,6 @@ public static unsafe class NativeRuntime
     /// <summary>Calls the named virtual or interface method on a native object, as the game's compiled code does.</summary>
     public static IntPtr Call(IntPtr obj, string name, params object[] arguments)
     {
-        if (obj == IntPtr.Zero)
-            throw new NativeException("NullReferenceException: Object reference not set to an instance of an object.");
         NativeMethod method = ClassOf(obj).FindVirtual(name, arguments.Length)
             ?? throw new NativeException($"MissingMethodException: {ClassOf(obj).Name}.{name}");
         return Invoke(method, obj, arguments);
