@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using NativeHost;
 using ST.Animation.Domain;
 using ST.Animation.Main;
@@ -112,17 +113,20 @@ public class UseCaseTests
     }
 
     [Fact]
-    public void AnimationDataHoldsItsIdAndRepositoryAndEqualsBySameId()
+    public void AnimationDataHoldsItsIdRepositoryAndSoundsAndEqualsBySameId()
     {
         IntPtr repository = Scene.Repository(Host.NewClip("walk", 1f, false)).Pointer;
         var data = new AnimationData(Host.NewAnimationData(repository, 7));
+        var sound = new AnimationSound { CueName = "step" };
+        var spineData = new AnimationData(Host.NewSpineAnimationData(Host.NewSpineClip("attack", false, false, 1f), new Il2CppReferenceArray<AnimationSound>([sound]).Pointer, 9));
 
         Assert.Equal(7, data.GetId());
         Assert.Equal(7, data._id);
         Assert.Equal(7, data.GetHashCode());
         Assert.Equal(repository, data.GetAnimationData().Pointer);
         Assert.Equal(repository, data._animationData.Pointer);
-        Assert.Null(data.GetSoundData());
+        Assert.Equal(sound.Pointer, spineData.GetSoundData()[0].Pointer);
+        Assert.Equal(sound.Pointer, spineData._animationSounds[0].Pointer);
         Assert.True(data.Equals(new AnimationData(Host.NewAnimationData(IntPtr.Zero, 7))));
         Assert.False(data.Equals(new AnimationData(Host.NewAnimationData(repository, 8))));
     }

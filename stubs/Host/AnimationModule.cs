@@ -61,6 +61,15 @@ public static class AnimationModule
     public static readonly NativeClass ISoundClipUseCase = new NativeClass(Abr, Rules, "ISoundClipUseCase")
         .Method(100663362, "SetSounds", 3, null).Method(100663363, "Update", 1, null);
 
+    public static readonly NativeClass ISpineClipRepository = new NativeClass(Abr, Rules, "ISpineClipRepository")
+        .Method(100663364, "GetClipData", 0, null).Method(100663365, "GetLength", 0, null);
+
+    public static readonly NativeClass ISpineClipUseCase = new NativeClass(Abr, Rules, "ISpineClipUseCase")
+        .Method(100663367, "SetSpineClip", 1, null).Method(100663368, "Update", 1, null).Method(100663369, "IsFinished", 0, null);
+
+    public static readonly NativeClass IAnimationList = new NativeClass(Abr, Rules, "IAnimationList")
+        .Method(100663354, "TrySearchAnimation", 2, null).Method(100663355, "SubscribeAnimation", 1, null);
+
     public static readonly NativeClass IAnimationContainer = new NativeClass(Aldetix, "ST.Animations.FrameworksAndDrivers", "IAnimationContainer")
         .Method(100663382, "Resolve", 0, null).Method(100663383, "ResolveId", 1, null);
 
@@ -108,10 +117,122 @@ public static class AnimationModule
         .Method(100663373, "ResolveId", 1, c => IntPtr.Zero)
         .Method(100663374, ".ctor", 0, c => IntPtr.Zero);
 
+    public static readonly NativeClass SpineClipData = new NativeClass(Abr, Rules, "SpineClipData") { IsValueType = true }
+        .Field("AnimationName", Ref).Field("UseFlip", 1).Field("UseLoop", 1)
+        .Method(100663366, ".ctor", 3, c =>
+        {
+            c.Field<bool>("UseFlip") = c.Value<bool>(1);
+            c.Field<bool>("UseLoop") = c.Value<bool>(2);
+            return Store(c, "AnimationName");
+        });
+
+    public static readonly NativeClass AnimationSequenceData = new NativeClass(Abr, Rules, "AnimationSequenceData")
+        .Field("<PreAnimation>k__BackingField", Ref).Field("<NextAnimation>k__BackingField", Ref).Field("<TransitionTiming>k__BackingField", 4)
+        .Method(100663339, ".ctor", 3, c =>
+        {
+            c.Field<float>("<TransitionTiming>k__BackingField") = c.Value<float>(0);
+            c.Field<IntPtr>("<PreAnimation>k__BackingField") = c.Arg(1);
+            c.Field<IntPtr>("<NextAnimation>k__BackingField") = c.Arg(2);
+            return IntPtr.Zero;
+        })
+        .Method(100663340, "get_PreAnimation", 0, c => c.Field<IntPtr>("<PreAnimation>k__BackingField"))
+        .Method(100663341, "get_NextAnimation", 0, c => c.Field<IntPtr>("<NextAnimation>k__BackingField"))
+        .Method(100663342, "get_TransitionTiming", 0, c => Box(c.Field<float>("<TransitionTiming>k__BackingField")));
+
+    /// <summary>Sequence data by current AnimationData: the entry for a pair is the one whose NextAnimation equals the next.</summary>
+    public static readonly NativeClass AnimationTransitionList = new NativeClass(Abr, Rules, "AnimationTransitionList")
+        .Field("_transitionList", Ref)
+        .Method(100663337, ".ctor", 1, c => Store(c, "_transitionList"))
+        .Method(100663338, "GetAnimationSequenceData", 2, c =>
+        {
+            IntPtr sequences = Mscorlib.DictionaryGet(c.Field<IntPtr>("_transitionList"), c.Arg(0));
+            for (int i = 0; sequences != IntPtr.Zero && i < ArrayLength(sequences); i++)
+            {
+                IntPtr next = Call(ArrayItem(sequences, i), "get_NextAnimation");
+                if (next != IntPtr.Zero && Unbox<bool>(Call(next, "Equals", c.Arg(1))))
+                    return ArrayItem(sequences, i);
+            }
+            return IntPtr.Zero;
+        });
+
+    public static readonly NativeClass AnimationStateMachine = new NativeClass(Abr, Rules, "AnimationStateMachine")
+        .Field("_animationUseCase", Ref).Field("_animationClipClock", Ref).Field("_animationClipUseCase", Ref)
+        .Field("_animationTransitionList", Ref).Field("_curAnimationData", Ref).Field("_preAnimationSequenceData", Ref)
+        .Method(100663330, "Start", 1, c =>
+        {
+            c.Field<IntPtr>("_curAnimationData") = c.Arg(0);
+            return Call(c.Field<IntPtr>("_animationUseCase"), "Begin", c.Arg(0));
+        })
+        .Method(100663331, "Update", 1, c => Call(c.Field<IntPtr>("_animationUseCase"), "Update", c.Value<float>(0)))
+        .Method(100663332, ".ctor", 4, c => Store(c, "_animationUseCase", "_animationClipClock", "_animationClipUseCase", "_animationTransitionList"))
+        .Method(100663336, "End", 0, c =>
+        {
+            c.Field<IntPtr>("_curAnimationData") = IntPtr.Zero;
+            return IntPtr.Zero;
+        });
+
+    public static readonly NativeClass NullAnimationList = new NativeClass(Abr, Rules, "NullAnimationList", null, IAnimationList)
+        .Method(100663376, "SubscribeAnimation", 1, c => IntPtr.Zero)
+        .Method(100663377, ".ctor", 0, c => IntPtr.Zero);
+
+    /// <summary>AnimationData records by id; a second record with an id already there is refused.</summary>
+    public static readonly NativeClass AnimationList = new NativeClass(Melrero, "MELRERO.Animations.ApplicationBusinessRules", "AnimationList", null, IAnimationList)
+        .Field("_animationDataDictionary", Ref)
+        .Method(100663357, "SubscribeAnimation", 1, c =>
+        {
+            Mscorlib.DictionaryAdd(c.Field<IntPtr>("_animationDataDictionary"), Call(c.Arg(0), "GetId"), c.Arg(0));
+            return IntPtr.Zero;
+        })
+        .Method(100663358, ".ctor", 0, c =>
+        {
+            c.Field<IntPtr>("_animationDataDictionary") = Mscorlib.NewDictionary(Mscorlib.Int32, AnimationData);
+            return IntPtr.Zero;
+        });
+
+    /// <summary>Play(useCase, token, data) starts its state machine and returns a UniTask over it.</summary>
+    public static readonly NativeClass AsyncAnimationPlayer = new NativeClass(Abr, Rules, "AsyncAnimationPlayer")
+        .Method(100663343, "Play", 3, c =>
+        {
+            IntPtr stateMachine = NewPlayStateMachine(c.Arg(0), c.Value<IntPtr>(1), c.Arg(2));
+            Invoke(PlayStateMachine.FindMethod(100663344), stateMachine + 16);
+            IntPtr task = New(Mscorlib.UniTask);
+            Field<IntPtr>(task, "source") = stateMachine;
+            return task;
+        });
+
+    /// <summary>
+    /// The async state machine of Play: state -1 begins the use case; it then waits (0) while the use case
+    /// runs and ends (-2) once it is finished. SetStateMachine keeps nothing, as UniTask's builder does.
+    /// </summary>
+    public static readonly NativeClass PlayStateMachine = new NativeClass(Abr, "", "<Play>d__0") { IsValueType = true, DeclaringType = AsyncAnimationPlayer }
+        .Field("<>1__state", 4).Field("<>t__builder", Mscorlib.AsyncUniTaskMethodBuilder.Size).Field("cancellationToken", Mscorlib.CancellationToken.Size)
+        .Field("animationUseCase", Ref).Field("animationData", Ref).Field("<>u__1", 4)
+        .Method(100663344, "MoveNext", 0, c =>
+        {
+            ref int state = ref c.Field<int>("<>1__state");
+            IntPtr useCase = c.Field<IntPtr>("animationUseCase");
+            if (state == -1)
+                Call(useCase, "Begin", c.Field<IntPtr>("animationData"));
+            state = Unbox<bool>(Call(useCase, "IsFinished")) ? -2 : 0;
+            return IntPtr.Zero;
+        })
+        .Method(100663345, "SetStateMachine", 1, c => IntPtr.Zero);
+
     /// <summary>Abstract: CreateAnimationClipRepository has no body here.</summary>
     public static readonly NativeClass AnimationClipAsset = new NativeClass(Melrero, "MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets", "AnimationClipAsset")
         .Method(100663384, "CreateAnimationClipRepository", 1, null)
         .Method(100663385, ".ctor", 0, c => IntPtr.Zero);
+
+    /// <summary>A boxed Play state machine in its first state, over a use case, a token's source and a record.</summary>
+    public static IntPtr NewPlayStateMachine(IntPtr useCase, IntPtr tokenSource, IntPtr data)
+    {
+        IntPtr stateMachine = New(PlayStateMachine);
+        Field<int>(stateMachine, "<>1__state") = -1;
+        Field<IntPtr>(stateMachine, "cancellationToken") = tokenSource;
+        Field<IntPtr>(stateMachine, "animationUseCase") = useCase;
+        Field<IntPtr>(stateMachine, "animationData") = data;
+        return stateMachine;
+    }
 
     /// <summary>A constructor's body: its leading reference arguments into the named fields, in order.</summary>
     private static IntPtr Store(NativeCall c, params string[] fields)

@@ -48,7 +48,38 @@ public static class Host
     /// <summary>An AnimationData record over a clip repository, through its native constructor.</summary>
     public static IntPtr NewAnimationData(IntPtr clipRepository, int id) => Construct(AnimationData, 100663323, clipRepository, id);
 
-    /// <summary>One frame of the game's loop: the native Update(dt) of a use case, interactor or state machine.</summary>
+    /// <summary>An AnimationData record over a Spine clip and its sounds, through its native constructor.</summary>
+    public static IntPtr NewSpineAnimationData(IntPtr spineClipRepository, IntPtr sounds, int id) =>
+        Construct(AnimationData, 100663324, spineClipRepository, sounds, id);
+
+    public static IntPtr NewSequenceData(float transitionTiming, IntPtr preAnimation, IntPtr nextAnimation) =>
+        Construct(AnimationSequenceData, 100663339, transitionTiming, preAnimation, nextAnimation);
+
+    public static IntPtr NewSpineClip(string animationName, bool useFlip, bool useLoop, float length)
+    {
+        IntPtr clip = New(SpineClipRepository);
+        Field<IntPtr>(clip, "_animationName") = NewString(animationName);
+        Field<bool>(clip, "_useFlip") = useFlip;
+        Field<bool>(clip, "_useLoop") = useLoop;
+        Field<float>(clip, "_length") = length;
+        return clip;
+    }
+
+    public static IntPtr NewSpineUseCase() => New(SpineClipUseCase);
+
+    /// <summary>A boxed CancellationToken of a new source.</summary>
+    public static IntPtr NewCancellationToken()
+    {
+        IntPtr token = New(Mscorlib.CancellationToken);
+        Field<IntPtr>(token, "_source") = New(Mscorlib.CancellationTokenSource);
+        return token;
+    }
+
+    /// <summary>A boxed "&lt;Play&gt;d__0" in its first state, as Play builds it.</summary>
+    public static IntPtr NewPlayStateMachine(IntPtr useCase, IntPtr cancellationToken, IntPtr data) =>
+        AnimationModule.NewPlayStateMachine(useCase, Field<IntPtr>(cancellationToken, "_source"), data);
+
+    /// <summary>One frame of the game's loop: the native Update(dt) of a use case, interactor, state machine or Spine use case.</summary>
     public static void Frame(IntPtr updatable, float deltaTime) => Call(updatable, "Update", deltaTime);
 
     /// <summary>A new object of the class, with the native constructor of that token run on it.</summary>

@@ -1,6 +1,7 @@
 // Stand-in for the Unity side that the game holds, not rebuilt: an AnimationClip, one playing component,
-// a container of entries by id, and a clip asset whose repository loads its clip from a container. Plain
-// native classes of the stand-in runtime that let the proxies in src/ run.
+// a container of entries by id, a clip asset whose repository loads its clip from a container, and the
+// Spine plug-in's side (a clip repository and a use case whose time advances by frames). Plain native
+// classes of the stand-in runtime that let the proxies in src/ run.
 using System;
 using System.Linq;
 using Il2CppInterop.Runtime.Attributes;
@@ -76,6 +77,38 @@ public static class UnitySide
             Field<IntPtr>(repository, "_clipId") = c.Field<IntPtr>("_clipId");
             Field<bool>(repository, "_flip") = c.Field<bool>("_flip");
             return repository;
+        });
+
+    /// <summary>A Spine clip: its animation name, flip, loop and length.</summary>
+    public static readonly NativeClass SpineClipRepository = new NativeClass(Game, "Host", "SpineClipRepository", null, ISpineClipRepository)
+        .Field("_animationName", Ref).Field("_length", 4).Field("_useFlip", 1).Field("_useLoop", 1)
+        .Method(0, "GetClipData", 0, c =>
+        {
+            IntPtr clipData = New(SpineClipData);
+            Invoke(SpineClipData.FindMethod(100663366), clipData + 16, c.Field<IntPtr>("_animationName"), c.Field<bool>("_useFlip"), c.Field<bool>("_useLoop"));
+            return clipData;
+        })
+        .Method(0, "GetLength", 0, c => Box(c.Field<float>("_length")));
+
+    /// <summary>Plays a Spine clip from its start; finished once a clip that does not loop has run its length.</summary>
+    public static readonly NativeClass SpineClipUseCase = new NativeClass(Game, "Host", "SpineClipUseCase", null, ISpineClipUseCase)
+        .Field("_spineClipRepository", Ref).Field("_time", 4)
+        .Method(0, "SetSpineClip", 1, c =>
+        {
+            c.Field<IntPtr>("_spineClipRepository") = c.Arg(0);
+            c.Field<float>("_time") = 0;
+            return IntPtr.Zero;
+        })
+        .Method(0, "Update", 1, c =>
+        {
+            c.Field<float>("_time") += c.Value<float>(0);
+            return IntPtr.Zero;
+        })
+        .Method(0, "IsFinished", 0, c =>
+        {
+            IntPtr repository = c.Field<IntPtr>("_spineClipRepository");
+            return Box(repository != IntPtr.Zero && !Field<bool>(Call(repository, "GetClipData"), "UseLoop")
+                && c.Field<float>("_time") >= Unbox<float>(Call(repository, "GetLength")));
         });
 
     private static IntPtr Play(NativeCall c, IntPtr clip, double speed, bool loop, bool restart)
