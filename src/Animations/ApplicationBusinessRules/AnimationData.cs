@@ -39,12 +39,12 @@ public class AnimationData : Il2CppSystem.Object
     public unsafe Il2CppSystem.Object GetAnimationData()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationData_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationData_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         // A native exception is turned into a managed one before the result is used, so a failed
         // call never wraps a stale pointer.
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr3 = intPtr2;
         // A zero pointer means the game returned null; it maps to a managed null, never to a
         // wrapper around address zero.
@@ -55,10 +55,10 @@ public class AnimationData : Il2CppSystem.Object
     public unsafe int GetId()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the int boxed, so the value is read by unboxing; a native exception
         // has already been rethrown above, so the pointer is not read after a failed call.
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -68,12 +68,12 @@ public class AnimationData : Il2CppSystem.Object
     public override unsafe int GetHashCode()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         void* intPtr = null;
         // The virtual slot is resolved on this instance, so the game's own GetHashCode override is
         // the one invoked.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
     }
 
@@ -82,13 +82,13 @@ public class AnimationData : Il2CppSystem.Object
     public override unsafe bool Equals(Il2CppSystem.Object obj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The argument is passed as a raw pointer; a null obj becomes a zero pointer, and the
         // native Equals decides what that means.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
@@ -97,10 +97,10 @@ public class AnimationData : Il2CppSystem.Object
     public unsafe Il2CppReferenceArray<AnimationSound> GetSoundData()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr num = default(IntPtr);
+        IntPtr exc = default(IntPtr);
         void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSoundData_Public_Il2CppReferenceArray_1_AnimationSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSoundData_Public_Il2CppReferenceArray_1_AnimationSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr3 = intPtr2;
         return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<AnimationSound>(intPtr3);
     }

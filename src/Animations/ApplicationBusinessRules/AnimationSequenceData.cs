@@ -35,11 +35,11 @@ namespace ST.Animations.ApplicationBusinessRules
             [CallerCount(47)]
             get
             {
-                IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreAnimation_Public_get_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+                IntPtr exc = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreAnimation_Public_get_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 // Any managed exception raised by the native getter is rethrown here before the
                 // result is used.
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 // A zero pointer maps to null so callers never get a wrapper around a missing
                 // native object.
@@ -53,9 +53,9 @@ namespace ST.Animations.ApplicationBusinessRules
             [CallerCount(10)]
             get
             {
-                IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextAnimation_Public_get_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextAnimation_Public_get_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr2 = intPtr;
                 return (intPtr == IntPtr.Zero) ? null : new AnimationData(intPtr2);
             }
@@ -70,9 +70,9 @@ namespace ST.Animations.ApplicationBusinessRules
             [CallerCount(0)]
             get
             {
-                IntPtr num = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TransitionTiming_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
-                Il2CppException.RaiseExceptionIfNecessary(num);
+                IntPtr exc = IntPtr.Zero;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TransitionTiming_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native getter returns the float boxed, so it is unboxed and read directly; a
                 // zero result pointer from a failed call would already have thrown above.
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -165,15 +165,15 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
         // Throws early if this wrapper no longer points at a native object, before any argument is
         // marshalled.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // The native call takes an array of argument pointers; one slot here for the single
         // reference argument.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationData);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         // A native exception is returned through the out pointer rather than thrown, and is
         // rethrown here as a managed exception.
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_AnimationData_0;
@@ -194,7 +194,7 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 76551, RefRangeStart = 76544, XrefRangeEnd = 76551, XrefRangeStart = 76544, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe AnimationStateMachine(IAnimationUseCase animationUseCase, Animation.Domain.IAnimationClipClock animationClipClock, IAnimationClipUseCase animationClipUseCase, AnimationTransitionList animationTransitionList) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationStateMachine>.NativeClassPtr))
     {
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // Argument order must match the native constructor signature exactly: use case, clip
         // clock, clip use case, transition list.
         void** ptr = stackalloc void*[4];
@@ -202,10 +202,10 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationClipClock);
         ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationClipUseCase);
         ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationTransitionList);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnimationUseCase_IAnimationClipClock_IAnimationClipUseCase_AnimationTransitionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnimationUseCase_IAnimationClipClock_IAnimationClipUseCase_AnimationTransitionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         // If the native constructor throws, the exception surfaces here after the object was
         // already allocated.
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [global::Il2CppInterop.Common.Attributes.CallerCount(11418)]
@@ -213,10 +213,10 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
     public unsafe void End()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         // End takes no arguments, so a null argument array is passed.
         void** value = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -55,11 +55,11 @@ public unsafe class AnimationTransitionList : Il2CppSystem.Object
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 37732, RefRangeStart = 37580, XrefRangeEnd = 37732, XrefRangeStart = 37580, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe AnimationTransitionList(Il2CppSystem.Collections.Generic.Dictionary<AnimationData, Il2CppReferenceArray<AnimationSequenceData>> transitionList) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationTransitionList>.NativeClassPtr))
     {
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(transitionList);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_AnimationData_Il2CppReferenceArray_1_AnimationSequenceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_AnimationData_Il2CppReferenceArray_1_AnimationSequenceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_AnimationData_Il2CppReferenceArray_1_AnimationSequenceData_0;
@@ -69,14 +69,14 @@ public unsafe class AnimationTransitionList : Il2CppSystem.Object
     public unsafe AnimationSequenceData GetAnimationSequenceData(AnimationData curAnimation, AnimationData nextAnimation)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr zero = IntPtr.Zero;
+        IntPtr exc = IntPtr.Zero;
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(curAnimation);
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(nextAnimation);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationSequenceData_Public_AnimationSequenceData_AnimationData_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationSequenceData_Public_AnimationSequenceData_AnimationData_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         // Any native exception is rethrown before the result is read, so a failed lookup never
         // returns a stale pointer.
-        Il2CppException.RaiseExceptionIfNecessary(zero);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr2 = intPtr;
         // A null native result, such as when no sequence is found for the pair, is returned as
         // null rather than wrapped.

@@ -38,12 +38,12 @@ namespace ST.Animations.ApplicationBusinessRules
             public unsafe void MoveNext()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr obj = IntPtr.Zero;
+                IntPtr exc = IntPtr.Zero;
                 // The state machine is a value type, so the native method receives the unboxed
                 // data pointer, not the boxed object; passing the box would make the native code
                 // read the object header as fields.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -55,9 +55,9 @@ namespace ST.Animations.ApplicationBusinessRules
                 IntPtr ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
                 IntPtr* ptr2 = stackalloc IntPtr[1];
                 *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
-                IntPtr obj = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, ptr, (void**)ptr2, ref obj);
-                Il2CppException.RaiseExceptionIfNecessary(obj);
+                IntPtr exc = IntPtr.Zero;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, ptr, (void**)ptr2, ref exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
             static _Play_d__0()

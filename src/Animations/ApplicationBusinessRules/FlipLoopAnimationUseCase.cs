@@ -35,17 +35,17 @@ public class FlipLoopAnimationUseCase : Il2CppSystem.Object
     public unsafe FlipLoopAnimationUseCase(ST.Animation.Domain.IFlippable flippable, ST.Animation.Domain.IAnimationClipPlayer animationClipPlayer, ST.Animation.Domain.IAnimationClipClock animationClipClock)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FlipLoopAnimationUseCase>.NativeClassPtr))
     {
-        nint intPtr = default(nint);
+        nint exc = default(nint);
         // The argument slots must follow the native signature order: flippable, player, clock.
         // Swapping them passes objects of the wrong type to the native constructor.
         nint* ptr = stackalloc nint[3];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(flippable);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(animationClipPlayer);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(animationClipClock);
-        // A native exception comes back through intPtr instead of unwinding, so the check on the
+        // A native exception comes back through exc instead of unwinding, so the check on the
         // next line is what surfaces it in managed code.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IFlippable_IAnimationClipPlayer_IAnimationClipClock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IFlippable_IAnimationClipPlayer_IAnimationClipClock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
@@ -54,9 +54,9 @@ public class FlipLoopAnimationUseCase : Il2CppSystem.Object
     {
         // Throws before the native call if this wrapper no longer points to a live native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(nint);
-        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint exc = default(nint);
+        nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, so the value is unboxed and read in place.
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
     }

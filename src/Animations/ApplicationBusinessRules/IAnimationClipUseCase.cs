@@ -23,24 +23,24 @@ public class IAnimationClipUseCase : Il2CppObjectBase
     public virtual unsafe void Begin(ST.Animation.Domain.IAnimationClipRepository animationClipRepository)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(nint);
+        nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(animationClipRepository);
         // The method is resolved against the runtime class of the native object, so the
         // implementing override runs instead of the interface slot.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Begin_Public_Virtual_New_Void_IAnimationClipRepository_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        // Rethrows a native exception reported through intPtr.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Begin_Public_Virtual_New_Void_IAnimationClipRepository_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        // Rethrows a native exception reported through exc.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     [CallerCount(0)]
     public virtual unsafe bool IsFinished()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(nint);
+        nint exc = default(nint);
         // Same virtual resolution as Begin. The boxed bool result is unboxed on the next lines.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
     }
 

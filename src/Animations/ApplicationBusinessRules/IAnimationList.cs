@@ -18,13 +18,13 @@ public class IAnimationList : Il2CppObjectBase
     public virtual unsafe void SubscribeAnimation(AnimationData animationData)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint intPtr = default(nint);
+        nint exc = default(nint);
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(animationData);
         // Resolves the override on the native object's runtime class before invoking it.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SubscribeAnimation_Public_Abstract_Virtual_New_Void_AnimationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-        // Native exceptions are reported through intPtr and are rethrown here.
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SubscribeAnimation_Public_Abstract_Virtual_New_Void_AnimationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        // Native exceptions are reported through exc and are rethrown here.
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     static IAnimationList()

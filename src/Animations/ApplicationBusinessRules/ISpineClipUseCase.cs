@@ -18,12 +18,12 @@ public class ISpineClipUseCase : Il2CppObjectBase
 	private static readonly IntPtr NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0;
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
-	public unsafe virtual void SetSpineClip(ISpineClipRepository spineClipUseCase)
+	public unsafe virtual void SetSpineClip(ISpineClipRepository spineClipRepository)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)spineClipUseCase);
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)spineClipRepository);
 		// Dispatched virtually, so the concrete game implementation receives the repository.
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SetSpineClip_Public_Abstract_Virtual_New_Void_ISpineClipRepository_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -23,14 +23,14 @@ namespace ST.Animations.ApplicationBusinessRules
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe NormalizedAnimationSound() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr))
         {
-            IntPtr intPtr = default(IntPtr);
+            IntPtr exc = default(IntPtr);
             void** ptr = null;
             // No arguments are passed, so the argument array is null; a native exception comes
-            // back through intPtr rather than being thrown.
-            IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            // back through exc rather than being thrown.
+            IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
             // A non-zero exception pointer becomes a managed exception, so a failed native
             // constructor is not silently ignored.
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
         // Constructors

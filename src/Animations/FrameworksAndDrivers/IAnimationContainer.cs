@@ -30,35 +30,35 @@ public class IAnimationContainer : Il2CppObjectBase
     public unsafe virtual T Resolve<T>() where T : class
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ret = default;
+        IntPtr exc = default;
         // Null argument array is passed because Resolve takes no parameters.
-        void** __args = null;
+        void** args = null;
         // Looks up the override for this object's runtime class, since the method is abstract and
         // calling the interface slot directly would have no body to run.
         IntPtr virtualMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Resolve_Public_Abstract_Virtual_New_T_0<T>.Pointer);
-        var ____result = IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ret);
-        // Turns a native exception captured in ret into a managed one before the result is read,
+        var result = IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+        // Turns a native exception captured in exc into a managed one before the result is read,
         // so a failed call never returns a half-valid pointer.
-        Il2CppException.RaiseExceptionIfNecessary(ret);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
         // A null native result comes back as null rather than throwing.
-        return IL2CPP.PointerToValueGeneric<T>(____result, false, true);
+        return IL2CPP.PointerToValueGeneric<T>(result, false, true);
     }
 
     [CallerCount(0)]
     public unsafe virtual T ResolveId<T>(string id) where T : class
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr ret = default;
+        IntPtr exc = default;
         // One slot for the single string argument; the stack buffer only needs to live for the
         // duration of the invoke call.
-        void** __args = stackalloc void*[1];
+        void** args = stackalloc void*[1];
         // The managed string is copied into a native string, as the native side cannot read a
         // managed one.
-        __args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(id);
+        args[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(id);
         IntPtr virtualMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_ResolveId_Public_Abstract_Virtual_New_T_String_0<T>.Pointer);
-        var ____result = IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref ret);
-        Il2CppException.RaiseExceptionIfNecessary(ret);
-        return IL2CPP.PointerToValueGeneric<T>(____result, false, true);
+        var result = IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return IL2CPP.PointerToValueGeneric<T>(result, false, true);
     }
 
     private sealed class MethodInfoStoreGeneric_Resolve_Public_Abstract_Virtual_New_T_0<T>

@@ -28,11 +28,11 @@ public class AnimationClipAsset : ScriptableObject
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       IntPtr exc = new IntPtr();
       // One-slot argument array that holds the container pointer for the native call.
-      IntPtr* voidPtr = stackalloc IntPtr[1];
-      *voidPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) container);
+      IntPtr* ptr = stackalloc IntPtr[1];
+      *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) container);
       // The method is resolved against the runtime object's own class, so an override in a native
       // subclass is the one that runs.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AnimationClipAsset.NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Abstract_Virtual_New_IAnimationClipRepository_IAnimationContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) voidPtr, ref exc);
+      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AnimationClipAsset.NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Abstract_Virtual_New_IAnimationClipRepository_IAnimationContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exc);
       // A native exception recorded in exc is rethrown here, before the result is used.
       Il2CppException.RaiseExceptionIfNecessary(exc);
       IntPtr pointer = num;
