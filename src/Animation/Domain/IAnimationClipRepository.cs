@@ -40,7 +40,7 @@ public class IAnimationClipRepository : Il2CppObjectBase
 		IntPtr exc = default(IntPtr);
 		// The method is resolved virtually on the instance, so the native object's own override
 		// runs rather than the abstract slot.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Initialize_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception,
 		// before any result is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -53,9 +53,8 @@ public class IAnimationClipRepository : Il2CppObjectBase
 		IntPtr exc = default(IntPtr);
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetAnimation_Public_Abstract_Virtual_New_AnimationClip_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-		IntPtr value = intPtr;
 		// A null native result becomes null here rather than a wrapper around a zero pointer.
-		return (intPtr == IntPtr.Zero) ? null : new AnimationClip(value);
+		return (intPtr == IntPtr.Zero) ? null : new AnimationClip(intPtr);
 	}
 
 	[CallerCount(0)]

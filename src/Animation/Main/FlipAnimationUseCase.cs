@@ -33,12 +33,12 @@ public class FlipAnimationUseCase : Il2CppSystem.Object
         IntPtr exception = default(IntPtr);
         // Argument slots must follow the native constructor's parameter order, flippable first and
         // then the clip player. Swapping them passes each object as the wrong type.
-        void* intPtr = stackalloc IntPtr[2];
-        *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(flippable);
-        *(IntPtr*)((IntPtr*)intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr(animationClipPlayer);
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(flippable);
+        ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(animationClipPlayer);
         // The base call has already allocated the native object, and this call runs its
         // constructor on it. A null argument is passed as a zero pointer and is not rejected here.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IFlippable_IAnimationClipPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IFlippable_IAnimationClipPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         // A native exception is rethrown as a managed one here, so a failed construction never
         // returns silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -51,8 +51,7 @@ public class FlipAnimationUseCase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         // The native method takes no parameters, so a null argument array is passed.
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the bool boxed, so it is unboxed and read in place.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);

@@ -30,11 +30,11 @@ public class SimpleAnimationUseCase : Il2CppSystem.Object
     {
         IntPtr exception = default(IntPtr);
         // The native constructor takes a single argument, so one slot is enough.
-        void* intPtr = stackalloc IntPtr[1];
-        *(IntPtr*)intPtr = IL2CPP.Il2CppObjectBaseToPtr(animationClipPlayer);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(animationClipPlayer);
         // The base call has already allocated the native object, and this call runs its
         // constructor with the clip player. A null player is passed as a zero pointer.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnimationClipPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnimationClipPlayer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
         // A native exception is rethrown as a managed one, so a failed construction never returns
         // silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,8 +47,7 @@ public class SimpleAnimationUseCase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default(IntPtr);
         // The native method takes no parameters, so a null argument array is passed.
-        void** intPtr = null;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns the bool boxed, so it is unboxed and read in place.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);

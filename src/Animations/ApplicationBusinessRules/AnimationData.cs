@@ -40,15 +40,13 @@ public class AnimationData : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationData_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAnimationData_Public_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // A native exception is turned into a managed one before the result is used, so a failed
         // call never wraps a stale pointer.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr3 = intPtr2;
         // A zero pointer means the game returned null; it maps to a managed null, never to a
         // wrapper around address zero.
-        return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr3);
+        return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
     }
 
     [CallerCount(0)]
@@ -56,12 +54,11 @@ public class AnimationData : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the int boxed, so the value is read by unboxing; a native exception
         // has already been rethrown above, so the pointer is not read after a failed call.
-        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]
@@ -69,12 +66,11 @@ public class AnimationData : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void* intPtr = null;
         // The virtual slot is resolved on this instance, so the game's own GetHashCode override is
         // the one invoked.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
     [CallerCount(0)]
@@ -98,11 +94,9 @@ public class AnimationData : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        void* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSoundData_Public_Il2CppReferenceArray_1_AnimationSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSoundData_Public_Il2CppReferenceArray_1_AnimationSound_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr3 = intPtr2;
-        return (intPtr2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<AnimationSound>(intPtr3);
+        return (intPtr == IntPtr.Zero) ? null : new Il2CppReferenceArray<AnimationSound>(intPtr);
     }
 
     static AnimationData()

@@ -40,10 +40,9 @@ namespace ST.Animations.ApplicationBusinessRules
                 // Any managed exception raised by the native getter is rethrown here before the
                 // result is used.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
                 // A zero pointer maps to null so callers never get a wrapper around a missing
                 // native object.
-                return (intPtr == IntPtr.Zero) ? null : new AnimationData(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new AnimationData(intPtr);
             }
         }
         
@@ -56,8 +55,7 @@ namespace ST.Animations.ApplicationBusinessRules
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextAnimation_Public_get_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new AnimationData(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new AnimationData(intPtr);
             }
         }
         

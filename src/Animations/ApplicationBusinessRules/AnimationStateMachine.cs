@@ -170,7 +170,7 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
         // reference argument.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationData);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         // A native exception is returned through the out pointer rather than thrown, and is
         // rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -202,7 +202,7 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
         ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationClipClock);
         ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationClipUseCase);
         ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(animationTransitionList);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnimationUseCase_IAnimationClipClock_IAnimationClipUseCase_AnimationTransitionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_IAnimationUseCase_IAnimationClipClock_IAnimationClipUseCase_AnimationTransitionList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         // If the native constructor throws, the exception surfaces here after the object was
         // already allocated.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -215,8 +215,7 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
         // End takes no arguments, so a null argument array is passed.
-        void** value = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_End_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -58,7 +58,7 @@ public unsafe class AnimationTransitionList : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(transitionList);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_AnimationData_Il2CppReferenceArray_1_AnimationSequenceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Dictionary_2_AnimationData_Il2CppReferenceArray_1_AnimationSequenceData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -77,10 +77,9 @@ public unsafe class AnimationTransitionList : Il2CppSystem.Object
         // Any native exception is rethrown before the result is read, so a failed lookup never
         // returns a stale pointer.
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        IntPtr intPtr2 = intPtr;
         // A null native result, such as when no sequence is found for the pair, is returned as
         // null rather than wrapped.
-        return (intPtr == IntPtr.Zero) ? null : new AnimationSequenceData(intPtr2);
+        return (intPtr == IntPtr.Zero) ? null : new AnimationSequenceData(intPtr);
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_GetAnimationSequenceData_Public_AnimationSequenceData_AnimationData_AnimationData_0;

@@ -58,7 +58,7 @@ public class FlipLoopAnimationUseCase : Il2CppSystem.Object
         nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFinished_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native call returns a boxed bool, so the value is unboxed and read in place.
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(value);
     }
 
     /// <summary>

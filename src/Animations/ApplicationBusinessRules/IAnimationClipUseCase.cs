@@ -41,7 +41,7 @@ public class IAnimationClipUseCase : Il2CppObjectBase
         // Same virtual resolution as Begin. The boxed bool result is unboxed on the next lines.
         nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(value);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(value);
     }
 
     /// <summary>

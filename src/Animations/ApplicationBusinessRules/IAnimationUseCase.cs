@@ -23,13 +23,13 @@ public class IAnimationUseCase : Il2CppObjectBase
 	{
 		// Throws here when the wrapper no longer points at a native object, before any argument is
 		// marshalled.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)animationData);
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(animationData);
 		// The slot is resolved on the live object, so an overriding implementation runs, not the
 		// abstract declaration.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Begin_Public_Abstract_Virtual_New_Void_AnimationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Begin_Public_Abstract_Virtual_New_Void_AnimationData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		// A native exception is rethrown as a managed one; without this check a failure would go
 		// unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,10 +38,9 @@ public class IAnimationUseCase : Il2CppObjectBase
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual bool IsFinished()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr* arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The bool comes back boxed and must be unboxed; reading the result pointer directly would
 		// give an address, not the flag.

@@ -20,10 +20,9 @@ public class ISpineClipRepository : Il2CppObjectBase
 	{
 		// Fails early when the wrapper is detached, so no call reaches the native side with a zero
 		// object.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr* arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetClipData_Public_Abstract_Virtual_New_SpineClipData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetClipData_Public_Abstract_Virtual_New_SpineClipData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The result is wrapped without a null check, so a null native return gives a wrapper over
 		// a zero pointer.
@@ -33,10 +32,9 @@ public class ISpineClipRepository : Il2CppObjectBase
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual float GetLength()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr* arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetLength_Public_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetLength_Public_Abstract_Virtual_New_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The float is boxed by the runtime invoke and has to be unboxed before it is read.
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);

@@ -20,22 +20,21 @@ public class ISpineClipUseCase : Il2CppObjectBase
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual void SetSpineClip(ISpineClipRepository spineClipRepository)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		IntPtr* arguments = stackalloc IntPtr[1];
-		*arguments = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)spineClipRepository);
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(spineClipRepository);
 		// Dispatched virtually, so the concrete game implementation receives the repository.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SetSpineClip_Public_Abstract_Virtual_New_Void_ISpineClipRepository_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)(void*)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetSpineClip_Public_Abstract_Virtual_New_Void_ISpineClipRepository_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	public unsafe virtual bool IsFinished()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr* arguments = null;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsFinished_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxes the runtime's boxed bool; a native exception has already been raised by the line
 		// above.

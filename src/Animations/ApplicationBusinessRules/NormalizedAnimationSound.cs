@@ -13,7 +13,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace ST.Animations.ApplicationBusinessRules
 {
-    public class NormalizedAnimationSound : global::Il2CppSystem.Object
+    public class NormalizedAnimationSound : Il2CppSystem.Object
     {
         /// <summary>
         /// Allocates a new native object, hands its pointer to the wrapping constructor, then runs
@@ -21,23 +21,18 @@ namespace ST.Animations.ApplicationBusinessRules
         /// </summary>
         [global::Il2CppInterop.Common.Attributes.CallerCount(1864)]
         [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 725, RefRangeEnd = 2589, XrefRangeStart = 725, XrefRangeEnd = 2589, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe NormalizedAnimationSound() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr))
+        public unsafe NormalizedAnimationSound() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            void** ptr = null;
             // No arguments are passed, so the argument array is null; a native exception comes
             // back through exc rather than being thrown.
-            IntPtr obj = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
             // A non-zero exception pointer becomes a managed exception, so a failed native
             // constructor is not silently ignored.
-            global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
-        // Constructors
-
         public NormalizedAnimationSound(IntPtr pointer) : base(pointer) { }
-
-        // Fields
 
         private unsafe static readonly IntPtr NativeFieldInfoPtr_CueName;
         
@@ -55,30 +50,28 @@ namespace ST.Animations.ApplicationBusinessRules
         {
             Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr = IL2CPP.GetIl2CppClass("ST.Animations.ABR.dll", "ST.Animations.ApplicationBusinessRules", "NormalizedAnimationSound");
             // The native class is initialized before its fields and methods are looked up.
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr);
 			NativeFieldInfoPtr_CueName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr, "CueName");
 			NativeFieldInfoPtr_CueSheetName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr, "CueSheetName");
 			NativeFieldInfoPtr_NormalizedTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr, "NormalizedTime");
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NormalizedAnimationSound>.NativeClassPtr, 100663370);
         }
         
-        // Properties
-
         public unsafe string CueName
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueName));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueName));
                 // The native string reference stored in the field is converted to a managed string
                 // on each read.
-                return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set
             {
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 // The converted native string is stored through the garbage collector's write
                 // barrier so the collector sees the new reference.
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueName)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -86,13 +79,13 @@ namespace ST.Animations.ApplicationBusinessRules
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueSheetName));
-                return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueSheetName));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr);
             }
             set
             {
-                IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueSheetName)), global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueSheetName)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -100,7 +93,7 @@ namespace ST.Animations.ApplicationBusinessRules
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalizedTime));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalizedTime));
                 return *(float*)intPtr;
             }
             // The float sits inline in the object, so it is written directly without a write
@@ -108,7 +101,7 @@ namespace ST.Animations.ApplicationBusinessRules
             // plus 16.
             set
             {
-                *(float*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalizedTime)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NormalizedTime)) = value;
             }
         }
     }

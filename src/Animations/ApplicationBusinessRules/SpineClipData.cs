@@ -24,13 +24,13 @@ public sealed class SpineClipData : Il2CppSystem.ValueType
 		{
 			// Field offsets come from the runtime, not managed layout, so the native struct may
 			// change without breaking this read.
-			IntPtr fieldAddress = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationName));
+			IntPtr fieldAddress = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationName));
 			// A native null string becomes a managed null.
 			return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)fieldAddress);
 		}
 		set
 		{
-			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The write barrier is required because a reference is stored; a plain pointer write
 			// could let the collector free the string.
 			IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (nint)((nint)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AnimationName)), IL2CPP.ManagedStringToIl2Cpp(value));
@@ -42,12 +42,12 @@ public sealed class SpineClipData : Il2CppSystem.ValueType
 		get
 		{
 			// Native bools take one byte; any nonzero byte reads as true.
-			IntPtr fieldAddress = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseFlip));
+			IntPtr fieldAddress = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseFlip));
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(byte*)(nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseFlip)) = (byte)(value ? 1u : 0u);
+			*(byte*)(nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseFlip)) = (byte)(value ? 1u : 0u);
 		}
 	}
 
@@ -55,12 +55,12 @@ public sealed class SpineClipData : Il2CppSystem.ValueType
 	{
 		get
 		{
-			IntPtr fieldAddress = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseLoop));
+			IntPtr fieldAddress = (IntPtr)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseLoop));
 			return *(bool*)(void*)fieldAddress;
 		}
 		set
 		{
-			*(byte*)(nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseLoop)) = (byte)(value ? 1u : 0u);
+			*(byte*)(nint)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UseLoop)) = (byte)(value ? 1u : 0u);
 		}
 	}
 

@@ -24,19 +24,16 @@ public class IAnimationContainer : Il2CppObjectBase
     {
     }
 
-    // Methods
-
     [CallerCount(0)]
     public unsafe virtual T Resolve<T>() where T : class
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default;
         // Null argument array is passed because Resolve takes no parameters.
-        void** args = null;
         // Looks up the override for this object's runtime class, since the method is abstract and
         // calling the interface slot directly would have no body to run.
         IntPtr virtualMethodPointer = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Resolve_Public_Abstract_Virtual_New_T_0<T>.Pointer);
-        var result = IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exc);
+        var result = IL2CPP.il2cpp_runtime_invoke(virtualMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         // Turns a native exception captured in exc into a managed one before the result is read,
         // so a failed call never returns a half-valid pointer.
         Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -24,34 +24,34 @@ public class AnimationList : Il2CppSystem.Object
     /// <summary>
     /// Native field handle; its runtime offset locates the dictionary inside each instance.
     /// </summary>
-    private static readonly global::System.IntPtr NativeFieldInfoPtr__animationDataDictionary;
+    private static readonly IntPtr NativeFieldInfoPtr__animationDataDictionary;
 
-    private static readonly global::System.IntPtr NativeMethodInfoPtr_TrySearchAnimation_Public_Virtual_Final_New_Boolean_Int32_byref_AnimationData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TrySearchAnimation_Public_Virtual_Final_New_Boolean_Int32_byref_AnimationData_0;
 
-    private static readonly global::System.IntPtr NativeMethodInfoPtr_SubscribeAnimation_Public_Virtual_Final_New_Void_AnimationData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SubscribeAnimation_Public_Virtual_Final_New_Void_AnimationData_0;
 
-    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     public unsafe Il2CppSystem.Collections.Generic.Dictionary<int, AnimationData> _animationDataDictionary
     {
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         get
         {
-            global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Adds the field offset to the object's base address and reads the stored reference
             // pointer.
-            global::System.IntPtr intPtr2 = *(global::System.IntPtr*)(void*)(intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationDataDictionary));
+            IntPtr intPtr2 = *(IntPtr*)(void*)(intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationDataDictionary));
             // A zero pointer means the native field is empty, so null is returned. Otherwise each
             // read builds a fresh wrapper around the same native dictionary.
-            return (intPtr2 == global::System.IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, AnimationData>(intPtr2);
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, AnimationData>(intPtr2);
         }
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         set
         {
-            global::System.IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through the GC write barrier so the collector records the new
             // reference, instead of being written as a raw pointer.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (global::System.IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationDataDictionary)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationDataDictionary)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -61,10 +61,10 @@ public class AnimationList : Il2CppSystem.Object
     {
         // Checks that this wrapper is not null before the argument buffer is built.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        global::System.IntPtr exc = default(global::System.IntPtr);
+        IntPtr exc = default(IntPtr);
         // A one-slot argument array matching the single native parameter. It uses the nullable
         // conversion, so a null animationData is passed as-is.
-        global::System.IntPtr* intPtr = stackalloc global::System.IntPtr[1];
+        IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr(animationData);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubscribeAnimation_Public_Virtual_Final_New_Void_AnimationData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
         // Turns a native exception reported through exc into a managed throw.
@@ -76,17 +76,16 @@ public class AnimationList : Il2CppSystem.Object
     public unsafe AnimationList()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationList>.NativeClassPtr))
     {
-        global::System.IntPtr exc = default(global::System.IntPtr);
+        IntPtr exc = default(IntPtr);
         // A null argument array, because the native constructor takes no parameters.
-        global::System.IntPtr* intPtr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>
     /// Wraps an existing native object without running any native constructor.
     /// </summary>
-    public AnimationList(global::System.IntPtr pointer)
+    public AnimationList(IntPtr pointer)
         : base(pointer)
     {
     }

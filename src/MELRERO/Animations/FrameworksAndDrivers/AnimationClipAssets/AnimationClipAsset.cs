@@ -25,29 +25,27 @@ public class AnimationClipAsset : ScriptableObject
     public unsafe virtual ST.Animation.Domain.IAnimationClipRepository CreateAnimationClipRepository(
       ST.Animations.FrameworksAndDrivers.IAnimationContainer container)
     {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+      IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       IntPtr exc = new IntPtr();
       // One-slot argument array that holds the container pointer for the native call.
       IntPtr* ptr = stackalloc IntPtr[1];
-      *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) container);
+      *ptr = IL2CPP.Il2CppObjectBaseToPtr(container);
       // The method is resolved against the runtime object's own class, so an override in a native
       // subclass is the one that runs.
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), AnimationClipAsset.NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Abstract_Virtual_New_IAnimationClipRepository_IAnimationContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) ptr, ref exc);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Abstract_Virtual_New_IAnimationClipRepository_IAnimationContainer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
       // A native exception recorded in exc is rethrown here, before the result is used.
       Il2CppException.RaiseExceptionIfNecessary(exc);
-      IntPtr pointer = num;
       // A zero pointer becomes null, and any other pointer gets a new wrapper.
-      IAnimationClipRepository animationClipRepository = num == IntPtr.Zero ? (IAnimationClipRepository) null : new IAnimationClipRepository(pointer);
-      return animationClipRepository;
+      return result == IntPtr.Zero ? null : new IAnimationClipRepository(result);
     }
 
     [CallerCount(56)]
     [CachedScanResults(RefRangeStart = 91214, RefRangeEnd = 91270, XrefRangeStart = 91214, XrefRangeEnd = 91270, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe AnimationClipAsset()
-      : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets.AnimationClipAsset>.NativeClassPtr))
+      : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationClipAsset>.NativeClassPtr))
     {
       IntPtr exc = new IntPtr();
-      IntPtr num = IL2CPP.il2cpp_runtime_invoke(AnimationClipAsset.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -57,10 +55,10 @@ public class AnimationClipAsset : ScriptableObject
     /// </summary>
     static AnimationClipAsset()
     {
-      Il2CppClassPointerStore<MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets.AnimationClipAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("MELRERO.Animations.ABR.dll", "MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets", nameof (AnimationClipAsset));
-      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets.AnimationClipAsset>.NativeClassPtr);
-      AnimationClipAsset.NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Abstract_Virtual_New_IAnimationClipRepository_IAnimationContainer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets.AnimationClipAsset>.NativeClassPtr, 100663384);
-      AnimationClipAsset.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets.AnimationClipAsset>.NativeClassPtr, 100663385);
+      Il2CppClassPointerStore<AnimationClipAsset>.NativeClassPtr = IL2CPP.GetIl2CppClass("MELRERO.Animations.ABR.dll", "MELRERO.Animations.FrameworksAndDrivers.AnimationClipAssets", nameof(AnimationClipAsset));
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnimationClipAsset>.NativeClassPtr);
+      NativeMethodInfoPtr_CreateAnimationClipRepository_Public_Abstract_Virtual_New_IAnimationClipRepository_IAnimationContainer_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AnimationClipAsset>.NativeClassPtr, 100663384);
+      NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AnimationClipAsset>.NativeClassPtr, 100663385);
     }
 
     /// <summary>
