@@ -49,10 +49,10 @@ public class AnimationSound : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
+			IntPtr nativeValue = IL2CPP.ManagedStringToIl2Cpp(value);
 			// A reference is being stored inside a managed heap object, so it goes through the
 			// write barrier to let the garbage collector see the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)(void*)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueName)), value2);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)(void*)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueName)), nativeValue);
 		}
 	}
 
@@ -65,8 +65,8 @@ public class AnimationSound : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr value2 = IL2CPP.ManagedStringToIl2Cpp(value);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)(void*)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueSheetName)), value2);
+			IntPtr nativeValue = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((byte*)(void*)Pointer + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CueSheetName)), nativeValue);
 		}
 	}
 

@@ -51,11 +51,11 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
         {
             // The field lives at a runtime-reported byte offset from the object's start, so the
             // address is computed each time instead of being a managed field.
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationUseCase));
-            IntPtr num2 = *(IntPtr*)(void*)num;
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationUseCase));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // A null native reference comes back as null rather than as a wrapper around a zero
             // pointer.
-            return (num2 == IntPtr.Zero) ? null : new IAnimationUseCase(num2);
+            return (intPtr2 == IntPtr.Zero) ? null : new IAnimationUseCase(intPtr2);
         }
         set
         {
@@ -72,9 +72,9 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationClipClock));
-            IntPtr num2 = *(IntPtr*)(void*)num;
-            return (num2 == IntPtr.Zero) ? null : new ST.Animation.Domain.IAnimationClipClock(num2);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationClipClock));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new ST.Animation.Domain.IAnimationClipClock(intPtr2);
         }
         set
         {
@@ -89,9 +89,9 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationClipUseCase));
-            IntPtr num2 = *(IntPtr*)(void*)num;
-            return (num2 == IntPtr.Zero) ? null : new IAnimationClipUseCase(num2);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationClipUseCase));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new IAnimationClipUseCase(intPtr2);
         }
         set
         {
@@ -106,9 +106,9 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationTransitionList));
-            IntPtr num2 = *(IntPtr*)(void*)num;
-            return (num2 == IntPtr.Zero) ? null : new AnimationTransitionList(num2);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__animationTransitionList));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new AnimationTransitionList(intPtr2);
         }
         set
         {
@@ -126,9 +126,9 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curAnimationData));
-            IntPtr num2 = *(IntPtr*)(void*)num;
-            return (num2 == IntPtr.Zero) ? null : new AnimationData(num2);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__curAnimationData));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new AnimationData(intPtr2);
         }
         set
         {
@@ -147,9 +147,9 @@ public unsafe class AnimationStateMachine : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__preAnimationSequenceData));
-            IntPtr num2 = *(IntPtr*)(void*)num;
-            return (num2 == IntPtr.Zero) ? null : new AnimationSequenceData(num2);
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__preAnimationSequenceData));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+            return (intPtr2 == IntPtr.Zero) ? null : new AnimationSequenceData(intPtr2);
         }
         set
         {

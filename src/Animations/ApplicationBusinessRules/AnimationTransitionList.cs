@@ -36,11 +36,11 @@ public unsafe class AnimationTransitionList : Il2CppSystem.Object
     {
         get
         {
-            IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transitionList));
-            IntPtr num2 = *(IntPtr*)(void*)num;
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__transitionList));
+            IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             // Wraps the live native dictionary, so changes made through it act on the object the
             // native side uses.
-            return (num2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<AnimationData, Il2CppReferenceArray<AnimationSequenceData>>(num2);
+            return (intPtr2 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.Dictionary<AnimationData, Il2CppReferenceArray<AnimationSequenceData>>(intPtr2);
         }
         set
         {
